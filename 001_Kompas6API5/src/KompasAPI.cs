@@ -1,0 +1,235 @@
+/*
+ * Declares creatable COM coclasses for parameter and definition objects of the CAD system's
+ * automation interface, so .NET code can build them with new and call their methods directly. Each
+ * class carries the object's CLSID in its Guid attribute, and constructing one asks COM to create
+ * that object. Every method is extern with no managed body, so the runtime forwards each call to
+ * the COM object. DispId gives each method's dispatch number and MarshalAs fixes how values cross
+ * the boundary: IDispatch or IUnknown pointers arrive as plain object, text as BSTR strings. The
+ * classes hold no managed fields; all state lives in the COM objects.
+ */
+namespace Kompas6API5
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// ClassInterface None stops the runtime from generating a class interface, so members are
+    /// reached through the class or its two implemented interfaces; FCanCreate marks the coclass as
+    /// creatable.
+    /// </summary>
+    [ComImport, Guid("E79C250F-9584-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class RegularPolygonParamClass : ksRegularPolygonParam, RegularPolygonParam
+    {
+        /// <summary>
+        /// The result is marshaled as IDispatch and typed object, so callers cast it to the
+        /// interface they expect before using it.
+        /// </summary>
+        [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetPCorner();
+        [DispId(9)]
+        public virtual extern bool SetPCorner([MarshalAs(UnmanagedType.IDispatch)] object val);
+        [DispId(10)]
+        public virtual extern bool Init();
+    }
+
+    [ComImport, Guid("F37A40F6-4E15-4E01-B4F0-25C49175227A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+    public class RemoteElementParamClass : ksRemoteElementParam, RemoteElementParam
+    {
+        [DispId(1)]
+        public virtual extern bool Init(int style);
+        /// <summary>
+        /// Dispatch numbers must match the COM object's, so the jump from 1 to 13 cannot be closed
+        /// by renumbering.
+        /// </summary>
+        [DispId(13)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetpText();
+        [DispId(14)]
+        public virtual extern bool SetpText([MarshalAs(UnmanagedType.IDispatch)] object pText);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E9807826-9D55-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
+    public class RequestInfo3DClass : ksRequestInfo3D, RequestInfo3D
+    {
+        [DispId(7)][return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetFilterCallBack();
+        [DispId(8)][return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetCallBack();
+        /// <summary>
+        /// Each callback setter passes the callback as a BSTR method name together with an int
+        /// hInst and an IDispatch object.
+        /// </summary>
+        [DispId(9)]
+        public virtual extern bool SetFilterCallBack([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [DispId(10)]
+        public virtual extern bool SetCallBack([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [DispId(11)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetPlacement();
+        [DispId(12)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetEntityCollection();
+        [DispId(13)]
+        public virtual extern int GetCurrentCommand();
+        [DispId(14)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetMateConstraintCollection();
+        [DispId(15)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetIPhantom();
+        /// <summary>
+        /// 0x10 is 16, continuing the decimal run 7 to 15; the last member, 0x13, is 19.
+        /// </summary>
+        [DispId(0x10)]
+        public virtual extern bool CreatePhantom();
+        /// <summary>
+        /// This pair marshals the parameter object as IUnknown instead of IDispatch, so it need not
+        /// support late-bound calls and callers must query it for a usable interface.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.IUnknown)][DispId(0x11)]
+        public virtual extern object GetProcessParam();
+        [DispId(0x12)]
+        public virtual extern bool SetProcessParam([MarshalAs(UnmanagedType.IUnknown)] object param);
+        [DispId(0x13)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetCallBackFeature();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9AF8E358-98A0-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
+    public class RequestInfoClass : ksRequestInfo, RequestInfo
+    {
+        /// <summary>
+        /// Three getter and setter pairs share one signature shape and differ only in dispatch
+        /// number, 11 through 0x10, which is 16.
+        /// </summary>
+        [DispId(11)][return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetCallBackC();
+        [DispId(12)]
+        public virtual extern bool SetCallBackC([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(13)]
+        public virtual extern string GetCallBackP();
+        [DispId(14)]
+        public virtual extern bool SetCallBackP([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [return: MarshalAs(UnmanagedType.BStr)][DispId(15)]
+        public virtual extern string GetCallBackCm();
+        [DispId(0x10)]
+        public virtual extern bool SetCallBackCm([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [DispId(0x11)]
+        public virtual extern bool Init();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("DEEFF004-C3E2-11D6-8734-00C0262CDD2C")]
+    public class RibDefinitionClass : ksRibDefinition, RibDefinition
+    {
+        [DispId(4)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetSketch();
+        [DispId(5)]
+        public virtual extern bool SetSketch([MarshalAs(UnmanagedType.IDispatch)] object sketch);
+        /// <summary>
+        /// Results come back through the three ref parameters, and C# requires each to be assigned
+        /// before the call.
+        /// </summary>
+        [DispId(6)]
+        public virtual extern bool GetThinParam(ref short thinType, ref double normalThickness, ref double reverseTthickness);
+        /// <summary>
+        /// Optional plus DefaultParameterValue lets callers drop trailing arguments: SetThinParam()
+        /// sends thinType 0 and both thicknesses 1.0, and SetThinParam(1, 2.5) sends
+        /// reverseThickness 1.0.
+        /// </summary>
+        [DispId(7)]
+        public virtual extern bool SetThinParam([Optional, DefaultParameterValue(0)] short thinType, [DefaultParameterValue(1.0), Optional] double normalThickness, [Optional, DefaultParameterValue(1.0)] double reverseThickness);
+        [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object ThinParam();
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8B9ECAF3-172D-4F4B-BF51-33C177B87FF2"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class RotatedSurfaceDefinitionClass : ksRotatedSurfaceDefinition, RotatedSurfaceDefinition
+    {
+        /// <summary>
+        /// Here the setter takes dispatch 4 and the getter 5, the reverse of RibDefinitionClass, so
+        /// numbers cannot be copied between these classes.
+        /// </summary>
+        [DispId(4)]
+        public virtual extern bool SetSketch([MarshalAs(UnmanagedType.IDispatch)] object sketch);
+        [DispId(5)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetSketch();
+        /// <summary>
+        /// side1 goes in by value while angle is ref, so the angle is written back into the
+        /// caller's variable.
+        /// </summary>
+        [DispId(6)]
+        public virtual extern bool GetSideParam(bool side1, ref double angle);
+        /// <summary>
+        /// With no arguments this sends side1 false and angle 180.0.
+        /// </summary>
+        [DispId(7)]
+        public virtual extern bool SetSideParam([Optional, DefaultParameterValue(false)] bool side1, [Optional, DefaultParameterValue(180.0)] double angle);
+        [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object RotatedParam();
+    }
+
+    [ComImport, Guid("3F715E38-97D9-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+    public class RoughParamClass : ksRoughParam, RoughParam
+    {
+        /// <summary>
+        /// Both getters return IDispatch objects and both setters take one back, so a value read
+        /// here can be passed to the matching setter.
+        /// </summary>
+        [DispId(1)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetrPar();
+        [DispId(2)]
+        public virtual extern bool SetrPar([MarshalAs(UnmanagedType.IDispatch)] object par);
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(3)]
+        public virtual extern object GetshPar();
+        [DispId(4)]
+        public virtual extern bool SetshPar([MarshalAs(UnmanagedType.IDispatch)] object shPar);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FBCC5BAA-996C-11D6-8732-00C0262CDD2C")]
+    public class SheetOptionsClass : ksSheetOptions, SheetOptions
+    {
+        [DispId(3)]
+        public virtual extern bool Init();
+        /// <summary>
+        /// Unlike SheetParClass.GetSheetParam, this variant takes a bool argument at the same
+        /// dispatch number 4.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(4)]
+        public virtual extern object GetSheetParam(bool type);
+    }
+
+    [ComImport, Guid("FBCC5B95-996C-11D6-8732-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+    public class SheetParClass : ksSheetPar, SheetPar
+    {
+        [DispId(3)]
+        public virtual extern bool Init();
+        [DispId(4)][return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object GetSheetParam();
+    }
+
+    /// <summary>
+    /// Init is the only member this class declares.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FBCC5B8F-996C-11D6-8732-00C0262CDD2C")]
+    public class SheetSizeClass : ksSheetSize, SheetSize
+    {
+        [DispId(3)]
+        public virtual extern bool Init();
+    }
+
+    [ComImport, Guid("3F715E32-97D9-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+    public class ShelfParClass : ksShelfPar, ShelfPar
+    {
+        /// <summary>
+        /// Init sits at dispatch 4 here but at 3 in the sheet classes, so each class keeps its own
+        /// numbering.
+        /// </summary>
+        [DispId(4)]
+        public virtual extern bool Init();
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DEEFEFF8-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class ShellDefinitionClass : ksShellDefinition, ShellDefinition
+    {
+        /// <summary>
+        /// The array comes back as an IDispatch object, so callers must cast it before reading any
+        /// elements.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.IDispatch)][DispId(3)]
+        public virtual extern object FaceArray();
+    }
+}
