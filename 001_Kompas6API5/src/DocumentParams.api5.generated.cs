@@ -11,6 +11,13 @@ namespace Kompas6API5 {
     using System.Runtime.CompilerServices;
     
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LBreakDimParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("E6C575D2-BD70-4236-8602-4FB8847382EB")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LBreakDimParam : ksLBreakDimParam {
+    }
+    
     /// <summary>
     /// TypeLibType value 2 is the FCanCreate flag, which marks the coclass as creatable.
     /// ClassInterfaceType.None stops a class interface from being generated, so COM clients reach
@@ -73,6 +80,13 @@ namespace Kompas6API5 {
         public virtual extern bool SetSPar([MarshalAs(UnmanagedType.IDispatch)] object val);
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LBreakDimSourceClass))]
+    [System.Runtime.InteropServices.GuidAttribute("786217A7-0873-45C2-9576-C8F21B074842")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LBreakDimSource : ksLBreakDimSource {
+    }
+    
     /// <summary>
     /// A separate creatable class with its own Guid; its only shown member is Init.
     /// </summary>
@@ -89,6 +103,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LDimParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("098F7809-6AB4-42C1-AA04-CE8463EF9C53")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LDimParam : ksLDimParam {
     }
     
     /// <summary>
@@ -136,6 +157,13 @@ namespace Kompas6API5 {
         public virtual extern bool SetSPar([MarshalAs(UnmanagedType.IDispatch)] object val);
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LDimSourceParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("89603564-8CD7-4206-B606-C665549083CE")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LDimSourceParam : ksLDimSourceParam {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("7F7D6FD1-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -147,6 +175,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LayerParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("AE5BDA6F-F003-4D2C-86D9-EAAE2CCBDB70")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LayerParam : ksLayerParam {
     }
     
     /// <summary>
@@ -166,6 +201,13 @@ namespace Kompas6API5 {
         public virtual extern bool Init();
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LibStyleClass))]
+    [System.Runtime.InteropServices.GuidAttribute("CBEF6BD3-709E-402B-BD6D-71BBE621BB5A")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LibStyle : ksLibStyle {
+    }
+    
     /// <summary>
     /// Has the same single-Init shape as LayerParamClass, under its own class ID.
     /// </summary>
@@ -177,6 +219,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LibraryAttrTypeParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("BA40E7CD-FF5A-4A0D-A86B-A155BAE1ECAB")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LibraryAttrTypeParam : ksLibraryAttrTypeParam {
     }
     
     /// <summary>
@@ -192,6 +241,13 @@ namespace Kompas6API5 {
         public virtual extern bool Init();
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LibraryStyleParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("4B711C85-1805-4780-9707-694691BB4404")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LibraryStyleParam : ksLibraryStyleParam {
+    }
+    
     /// <summary>
     /// A different Guid from LibStyleClass, even though both expose only Init.
     /// </summary>
@@ -205,6 +261,13 @@ namespace Kompas6API5 {
         public virtual extern bool Init();
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LineParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("A91CB6A7-836E-4EC3-9A38-B6E2A0C32497")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LineParam : ksLineParam {
+    }
+    
     /// <summary>
     /// Its single Init uses dispatch ID 4.
     /// </summary>
@@ -216,6 +279,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LineSeg3dParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("2034AF7D-D6E0-4321-8388-F35BEE6CD171")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LineSeg3dParam : ksLineSeg3dParam {
     }
     
     /// <summary>
@@ -243,6 +313,13 @@ namespace Kompas6API5 {
         public virtual extern bool GetPointLast(ref double x, ref double y, ref double z);
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LineSegParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("926E8012-6155-4AAC-BE90-AEEF1667C9AE")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LineSegParam : ksLineSegParam {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("7F7D6F86-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -254,6 +331,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LoftSurfaceDefinitionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("904D6815-6094-46A6-8AD7-F4C45E6472A7")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LoftSurfaceDefinition : ksLoftSurfaceDefinition {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("5E1EB940-4CAE-43DE-B56D-8733FF6707DF")]
@@ -285,6 +369,13 @@ namespace Kompas6API5 {
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object Sketchs();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LoopClass))]
+    [System.Runtime.InteropServices.GuidAttribute("02A2F7CA-B685-4E55-8D6B-820F149E3543")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Loop : ksLoop {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("38386E28-C404-431E-9F30-5BE44B0F283F")]
@@ -324,6 +415,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern double GetLength(uint bitVector);
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LoopCollectionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("6B4B978B-40A8-4C61-96E9-2806262532A8")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LoopCollection : ksLoopCollection {
     }
     
     /// <summary>
@@ -386,6 +484,13 @@ namespace Kompas6API5 {
         public virtual extern object GetByIndex(int index);
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LtVariantClass))]
+    [System.Runtime.InteropServices.GuidAttribute("646FE412-95DA-41E4-89E7-687520CBDEB8")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface LtVariant : ksLtVariant {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("E79C2518-9584-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -394,6 +499,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern bool Init();
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(Macro3DDefinitionClass))]
+    [System.Runtime.InteropServices.GuidAttribute("432B5D15-80CE-40C7-AD9C-24F15EE03468")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface Macro3DDefinition : ksMacro3DDefinition {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("DC7D3EDF-80EE-4BAF-930F-F221AC7E5A7A")]
@@ -473,6 +585,13 @@ namespace Kompas6API5 {
         public virtual extern bool ClearAllObj();
     }
     
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MassInertiaParamClass))]
+    [System.Runtime.InteropServices.GuidAttribute("0FAEE742-A3EC-40F3-8437-E0860879D005")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface MassInertiaParam : ksMassInertiaParam {
+    }
+    
     [System.Runtime.InteropServices.GuidAttribute("4693323B-42A7-42CC-902E-7123DD916FB4")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
@@ -501,6 +620,13 @@ namespace Kompas6API5 {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(29)]
         public virtual extern bool GetAxisZ(ref double x, ref double y, ref double z);
+    }
+    
+    // New GUID: no file of this library gives this interface's identity.
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(MateConstraintClass))]
+    [System.Runtime.InteropServices.GuidAttribute("19164D59-E55F-4819-927B-7A5E250EFA12")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface MateConstraint : ksMateConstraint {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("508A0CC6-9D74-11D6-95CE-00C0262D30E3")]

@@ -12,6 +12,12 @@ namespace Kompas6API5
     using System;
     using System.Runtime.InteropServices;
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RegularPolygonParamClass)), Guid("166103B9-5F52-4A1A-B3B9-BDAB8442E869")]
+    public interface RegularPolygonParam : ksRegularPolygonParam
+    {
+    }
+
     /// <summary>
     /// ClassInterface None stops the runtime from generating a class interface, so members are
     /// reached through the class or its two implemented interfaces; FCanCreate marks the coclass as
@@ -32,6 +38,12 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RemoteElementParamClass)), Guid("2C67E27C-BB7C-4DEB-B20A-A927FEC2D9FD")]
+    public interface RemoteElementParam : ksRemoteElementParam
+    {
+    }
+
     [ComImport, Guid("F37A40F6-4E15-4E01-B4F0-25C49175227A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RemoteElementParamClass : ksRemoteElementParam, RemoteElementParam
     {
@@ -45,6 +57,12 @@ namespace Kompas6API5
         public virtual extern object GetpText();
         [DispId(14)]
         public virtual extern bool SetpText([MarshalAs(UnmanagedType.IDispatch)] object pText);
+    }
+
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RequestInfo3DClass)), Guid("6C0BA7D9-C3CF-41C3-8D00-11EC6567AD10")]
+    public interface RequestInfo3D : ksRequestInfo3D
+    {
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E9807826-9D55-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
@@ -89,6 +107,12 @@ namespace Kompas6API5
         public virtual extern object GetCallBackFeature();
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RequestInfoClass)), Guid("53262E8B-F10A-4B1D-9041-BB49A0F99A31")]
+    public interface RequestInfo : ksRequestInfo
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9AF8E358-98A0-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
     public class RequestInfoClass : ksRequestInfo, RequestInfo
     {
@@ -112,6 +136,12 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RibDefinitionClass)), Guid("9A3BB08E-02FB-40F7-AADB-08064A3A5C33")]
+    public interface RibDefinition : ksRibDefinition
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("DEEFF004-C3E2-11D6-8734-00C0262CDD2C")]
     public class RibDefinitionClass : ksRibDefinition, RibDefinition
     {
@@ -131,9 +161,15 @@ namespace Kompas6API5
         /// reverseThickness 1.0.
         /// </summary>
         [DispId(7)]
-        public virtual extern bool SetThinParam([Optional, DefaultParameterValue(0)] short thinType, [DefaultParameterValue(1.0), Optional] double normalThickness, [Optional, DefaultParameterValue(1.0)] double reverseThickness);
+        public virtual extern bool SetThinParam([Optional, DefaultParameterValue((short)0)] short thinType, [DefaultParameterValue(1.0), Optional] double normalThickness, [Optional, DefaultParameterValue(1.0)] double reverseThickness);
         [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ThinParam();
+    }
+
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RotatedSurfaceDefinitionClass)), Guid("E8820A2D-DF86-4C7E-B056-66EDD7BC129A")]
+    public interface RotatedSurfaceDefinition : ksRotatedSurfaceDefinition
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("8B9ECAF3-172D-4F4B-BF51-33C177B87FF2"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -162,6 +198,12 @@ namespace Kompas6API5
         public virtual extern object RotatedParam();
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(RoughParamClass)), Guid("EDF9E34B-B3E5-4A33-B875-732C82EC8F95")]
+    public interface RoughParam : ksRoughParam
+    {
+    }
+
     [ComImport, Guid("3F715E38-97D9-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RoughParamClass : ksRoughParam, RoughParam
     {
@@ -179,6 +221,12 @@ namespace Kompas6API5
         public virtual extern bool SetshPar([MarshalAs(UnmanagedType.IDispatch)] object shPar);
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(SheetOptionsClass)), Guid("DC1068C6-4E05-4190-BD03-0A4FFCEB028D")]
+    public interface SheetOptions : ksSheetOptions
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FBCC5BAA-996C-11D6-8732-00C0262CDD2C")]
     public class SheetOptionsClass : ksSheetOptions, SheetOptions
     {
@@ -192,6 +240,12 @@ namespace Kompas6API5
         public virtual extern object GetSheetParam(bool type);
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(SheetParClass)), Guid("7D0DDC1B-20A1-4260-815F-63538C15F3F2")]
+    public interface SheetPar : ksSheetPar
+    {
+    }
+
     [ComImport, Guid("FBCC5B95-996C-11D6-8732-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SheetParClass : ksSheetPar, SheetPar
     {
@@ -199,6 +253,12 @@ namespace Kompas6API5
         public virtual extern bool Init();
         [DispId(4)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetSheetParam();
+    }
+
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(SheetSizeClass)), Guid("F4BE97E9-5753-4C85-80B2-FDEB59E88342")]
+    public interface SheetSize : ksSheetSize
+    {
     }
 
     /// <summary>
@@ -211,6 +271,12 @@ namespace Kompas6API5
         public virtual extern bool Init();
     }
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(ShelfParClass)), Guid("0431389F-0466-4974-9F59-6F316FC1E146")]
+    public interface ShelfPar : ksShelfPar
+    {
+    }
+
     [ComImport, Guid("3F715E32-97D9-11D6-95CE-00C0262D30E3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ShelfParClass : ksShelfPar, ShelfPar
     {
@@ -220,6 +286,12 @@ namespace Kompas6API5
         /// </summary>
         [DispId(4)]
         public virtual extern bool Init();
+    }
+
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(ShellDefinitionClass)), Guid("1965B880-218C-4280-822D-F4585254B162")]
+    public interface ShellDefinition : ksShellDefinition
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("DEEFEFF8-C3E2-11D6-8734-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -11,6 +11,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(NurbsPoint3dCollCollectionClass)), Guid("0CDDD063-78E6-450F-8DF0-A68C0A6DC749")]
+    public interface NurbsPoint3dCollCollection : ksNurbsPoint3dCollCollection
+    {
+    }
+
     /// <summary>
     /// ComImport with this Guid makes new NurbsPoint3dCollCollectionClass() create the native
     /// object. ClassInterfaceType.None means no class interface is generated, so calls go through

@@ -11,6 +11,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(NurbsPoint3dCollectionClass)), Guid("52397EAE-79A8-43F9-BAD4-9A74DF9E655C")]
+    public interface NurbsPoint3dCollection : ksNurbsPoint3dCollection
+    {
+    }
+
     /// <summary>
     /// Every member is extern, so new creates only the native object named by this Guid, and all
     /// behavior lives on the native side.

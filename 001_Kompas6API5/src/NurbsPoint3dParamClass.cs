@@ -9,6 +9,12 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(NurbsPoint3dParamClass)), Guid("386AF862-9854-432B-8DA7-E3286BE4E525")]
+    public interface NurbsPoint3dParam : ksNurbsPoint3dParam
+    {
+    }
+
     [ComImport, Guid("4F3C6D95-FBDC-4C53-AE82-9AF9C05093FF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class NurbsPoint3dParamClass : ksNurbsPoint3dParam, NurbsPoint3dParam
     {

@@ -10,6 +10,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(Object2DNotifyResultClass)), Guid("51F8EAD4-9B9E-44CF-80D3-FBA1D3226560")]
+    public interface Object2DNotifyResult : ksObject2DNotifyResult
+    {
+    }
+
     [ComImport, Guid("DE8219EC-0A9F-44E1-AC2B-F17269484FFF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Object2DNotifyResultClass : ksObject2DNotifyResult, Object2DNotifyResult
     {

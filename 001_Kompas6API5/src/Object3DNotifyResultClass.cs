@@ -9,6 +9,12 @@ using System.Runtime.InteropServices;
 namespace Kompas6API5
 {
 
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(Object3DNotifyResultClass)), Guid("E1ED6630-A966-4351-B820-E3432383E24C")]
+    public interface Object3DNotifyResult : ksObject3DNotifyResult
+    {
+    }
+
     [ComImport, Guid("600F12DF-D8B8-4CA8-A476-D2A7E425C740"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Object3DNotifyResultClass : ksObject3DNotifyResult, Object3DNotifyResult
     {

@@ -10,6 +10,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(OrdinatedDimParamClass)), Guid("019B8CFB-5363-4D5A-B8F3-C6E85D28B9FC")]
+    public interface OrdinatedDimParam : ksOrdinatedDimParam
+    {
+    }
+
     [ComImport, Guid("FBCC5B89-996C-11D6-8732-00C0262CDD2C"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class OrdinatedDimParamClass : ksOrdinatedDimParam, OrdinatedDimParam
     {

@@ -10,6 +10,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(OrientedEdgeClass)), Guid("7D355209-14A2-4F13-87BE-C9E038DDC251")]
+    public interface OrientedEdge : ksOrientedEdge
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C66FB80F-97BE-4437-A8A0-AEDCFCBCF982"), ClassInterface(ClassInterfaceType.None)]
     public class OrientedEdgeClass : ksOrientedEdge, OrientedEdge
     {

@@ -11,6 +11,12 @@ using System.Runtime.InteropServices;
 
 namespace Kompas6API5
 {
+    // New GUID: no file of this library gives this interface's identity.
+    [ComImport, CoClass(typeof(OrientedEdgeCollectionClass)), Guid("6FF9693E-EBB6-4B75-B688-72D1024B397F")]
+    public interface OrientedEdgeCollection : ksOrientedEdgeCollection
+    {
+    }
+
     /// <summary>
     /// With ClassInterfaceType.None, callers reach these methods through the two implemented
     /// interfaces. new creates the native object registered under this Guid.

@@ -10,6 +10,5 @@ namespace KompasAPI7
     /// application whether to proceed.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate bool ksSpecificationObjectNotify_GeomChangeEventHandler([MarshalAs(UnmanagedType.Interface)] ISpecificationObject Obj);
 }

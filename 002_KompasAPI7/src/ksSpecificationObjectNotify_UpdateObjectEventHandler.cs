@@ -10,6 +10,5 @@ namespace KompasAPI7
     /// to go ahead.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate bool ksSpecificationObjectNotify_UpdateObjectEventHandler([MarshalAs(UnmanagedType.Interface)] ISpecificationObject Obj);
 }

@@ -9,6 +9,5 @@ namespace KompasAPI7
     /// Handler raised when view and layer editing begins; return false to stop it.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate bool ksViewsAndLayersManagerNotify_BeginEditEventHandler();
 }

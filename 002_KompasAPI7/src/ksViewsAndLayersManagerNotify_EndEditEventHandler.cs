@@ -9,6 +9,5 @@ namespace KompasAPI7
     /// Handler raised when editing ends; IsOk is passed through from EndEdit.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType((short)16)]
     public delegate bool ksViewsAndLayersManagerNotify_EndEditEventHandler(bool IsOk);
 }
