@@ -1,16 +1,12 @@
 /*
  * Stands in for the host CAD application, which is not rebuilt and cannot run here (no COM on
- * Linux). It gives the example and the tests plain objects of the KompasAPI7 interfaces that the
- * host would hand over: a model object, a specification object, and an intersection point
- * parameter that keeps the objects it is given and answers from them.
+ * Linux). It gives the example plain objects of the KompasAPI7 interfaces that the host would
+ * hand over: a model object and an intersection point parameter that keeps the objects it is
+ * given and answers from them.
  */
 namespace KompasAPI7.StandIn
 {
     public class ModelObject : IModelObject
-    {
-    }
-
-    public class SpecificationObject : ISpecificationObject
     {
     }
 
