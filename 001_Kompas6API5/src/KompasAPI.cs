@@ -10,6 +10,7 @@
 namespace Kompas6API5
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     // New GUID: no file of this library gives this interface's identity.
@@ -30,10 +31,13 @@ namespace Kompas6API5
         /// The result is marshaled as IDispatch and typed object, so callers cast it to the
         /// interface they expect before using it.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetPCorner();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern bool SetPCorner([MarshalAs(UnmanagedType.IDispatch)] object val);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern bool Init();
     }
@@ -47,14 +51,17 @@ namespace Kompas6API5
     [ComImport, Guid("F37A40F6-4E15-4E01-B4F0-25C49175227A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RemoteElementParamClass : ksRemoteElementParam, RemoteElementParam
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(1)]
         public virtual extern bool Init(int style);
         /// <summary>
         /// Dispatch numbers must match the COM object's, so the jump from 1 to 13 cannot be closed
         /// by renumbering.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(13)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetpText();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern bool SetpText([MarshalAs(UnmanagedType.IDispatch)] object pText);
     }
@@ -68,41 +75,54 @@ namespace Kompas6API5
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E9807826-9D55-11D6-95CE-00C0262D30E3"), ClassInterface(ClassInterfaceType.None)]
     public class RequestInfo3DClass : ksRequestInfo3D, RequestInfo3D
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetFilterCallBack();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallBack();
         /// <summary>
         /// Each callback setter passes the callback as a BSTR method name together with an int
         /// hInst and an IDispatch object.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern bool SetFilterCallBack([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern bool SetCallBack([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetPlacement();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(12)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetEntityCollection();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern int GetCurrentCommand();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(14)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetMateConstraintCollection();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(15)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetIPhantom();
         /// <summary>
         /// 0x10 is 16, continuing the decimal run 7 to 15; the last member, 0x13, is 19.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x10)]
         public virtual extern bool CreatePhantom();
         /// <summary>
         /// This pair marshals the parameter object as IUnknown instead of IDispatch, so it need not
         /// support late-bound calls and callers must query it for a usable interface.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)][DispId(0x11)]
         public virtual extern object GetProcessParam();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x12)]
         public virtual extern bool SetProcessParam([MarshalAs(UnmanagedType.IUnknown)] object param);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x13)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetCallBackFeature();
     }
@@ -120,18 +140,25 @@ namespace Kompas6API5
         /// Three getter and setter pairs share one signature shape and differ only in dispatch
         /// number, 11 through 0x10, which is 16.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetCallBackC();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern bool SetCallBackC([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)][DispId(13)]
         public virtual extern string GetCallBackP();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern bool SetCallBackP([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)][DispId(15)]
         public virtual extern string GetCallBackCm();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x10)]
         public virtual extern bool SetCallBackCm([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x11)]
         public virtual extern bool Init();
     }
@@ -145,14 +172,17 @@ namespace Kompas6API5
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("DEEFF004-C3E2-11D6-8734-00C0262CDD2C")]
     public class RibDefinitionClass : ksRibDefinition, RibDefinition
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetSketch();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern bool SetSketch([MarshalAs(UnmanagedType.IDispatch)] object sketch);
         /// <summary>
         /// Results come back through the three ref parameters, and C# requires each to be assigned
         /// before the call.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern bool GetThinParam(ref short thinType, ref double normalThickness, ref double reverseTthickness);
         /// <summary>
@@ -160,8 +190,10 @@ namespace Kompas6API5
         /// sends thinType 0 and both thicknesses 1.0, and SetThinParam(1, 2.5) sends
         /// reverseThickness 1.0.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern bool SetThinParam([Optional, DefaultParameterValue((short)0)] short thinType, [DefaultParameterValue(1.0), Optional] double normalThickness, [Optional, DefaultParameterValue(1.0)] double reverseThickness);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object ThinParam();
     }
@@ -179,21 +211,26 @@ namespace Kompas6API5
         /// Here the setter takes dispatch 4 and the getter 5, the reverse of RibDefinitionClass, so
         /// numbers cannot be copied between these classes.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool SetSketch([MarshalAs(UnmanagedType.IDispatch)] object sketch);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(5)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetSketch();
         /// <summary>
         /// side1 goes in by value while angle is ref, so the angle is written back into the
         /// caller's variable.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern bool GetSideParam(bool side1, ref double angle);
         /// <summary>
         /// With no arguments this sends side1 false and angle 180.0.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern bool SetSideParam([Optional, DefaultParameterValue(false)] bool side1, [Optional, DefaultParameterValue(180.0)] double angle);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object RotatedParam();
     }
@@ -211,12 +248,16 @@ namespace Kompas6API5
         /// Both getters return IDispatch objects and both setters take one back, so a value read
         /// here can be passed to the matching setter.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(1)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetrPar();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern bool SetrPar([MarshalAs(UnmanagedType.IDispatch)] object par);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)][DispId(3)]
         public virtual extern object GetshPar();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool SetshPar([MarshalAs(UnmanagedType.IDispatch)] object shPar);
     }
@@ -230,12 +271,14 @@ namespace Kompas6API5
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FBCC5BAA-996C-11D6-8732-00C0262CDD2C")]
     public class SheetOptionsClass : ksSheetOptions, SheetOptions
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern bool Init();
         /// <summary>
         /// Unlike SheetParClass.GetSheetParam, this variant takes a bool argument at the same
         /// dispatch number 4.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)][DispId(4)]
         public virtual extern object GetSheetParam(bool type);
     }
@@ -249,8 +292,10 @@ namespace Kompas6API5
     [ComImport, Guid("FBCC5B95-996C-11D6-8732-00C0262CDD2C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class SheetParClass : ksSheetPar, SheetPar
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern bool Init();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetSheetParam();
     }
@@ -267,6 +312,7 @@ namespace Kompas6API5
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("FBCC5B8F-996C-11D6-8732-00C0262CDD2C")]
     public class SheetSizeClass : ksSheetSize, SheetSize
     {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(3)]
         public virtual extern bool Init();
     }
@@ -284,6 +330,7 @@ namespace Kompas6API5
         /// Init sits at dispatch 4 here but at 3 in the sheet classes, so each class keeps its own
         /// numbering.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern bool Init();
     }
@@ -301,6 +348,7 @@ namespace Kompas6API5
         /// The array comes back as an IDispatch object, so callers must cast it before reading any
         /// elements.
         /// </summary>
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)][DispId(3)]
         public virtual extern object FaceArray();
     }

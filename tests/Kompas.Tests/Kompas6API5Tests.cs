@@ -53,6 +53,7 @@ public class Kompas6API5Tests
                 MethodInfo target = map.TargetMethods[n], declaration = map.InterfaceMethods[n];
                 var where = coClass.Name + "." + target.Name;
                 Assert.Equal(coClass, target.DeclaringType);
+                Assert.True(target.MethodImplementationFlags.HasFlag(MethodImplAttributes.PreserveSig | MethodImplAttributes.InternalCall), where);
                 Assert.Equal(DispId(target), DispId(declaration));
                 Assert.Equal(Marshal(target.ReturnParameter), Marshal(declaration.ReturnParameter));
                 var (tp, dp) = (target.GetParameters(), declaration.GetParameters());
