@@ -19,14 +19,13 @@ namespace Kompas6API5 {
     }
     
     /// <summary>
-    /// TypeLibType value 2 is the FCanCreate flag, which marks the coclass as creatable.
-    /// ClassInterfaceType.None stops a class interface from being generated, so COM clients reach
-    /// these members only through the two interfaces in the class declaration. The same attribute
-    /// set repeats on every class below.
+    /// TypeLibType FCanCreate marks the coclass as creatable. ClassInterfaceType.None stops a class
+    /// interface from being generated, so COM clients reach these members only through the two
+    /// interfaces in the class declaration. The same attribute set repeats on every class below.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7F7D6FBF-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LBreakDimParamClass : ksLBreakDimParam, LBreakDimParam {
         /// <summary>
@@ -92,7 +91,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7F7D6FB9-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LBreakDimSourceClass : ksLBreakDimSource, LBreakDimSource {
         /// <summary>
@@ -118,7 +117,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("7F7D6FD7-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LDimParamClass : ksLDimParam, LDimParam {
         /// <summary>
@@ -166,7 +165,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("7F7D6FD1-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LDimSourceParamClass : ksLDimSourceParam, LDimSourceParam {
         /// <summary>
@@ -189,7 +188,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E79C2509-9584-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LayerParamClass : ksLayerParam, LayerParam {
         /// <summary>
@@ -213,7 +212,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("4FD7CEB0-9968-11D6-95CE-00C0262D30E3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LibStyleClass : ksLibStyle, LibStyle {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -233,7 +232,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("FA93AA23-9B3D-11D6-95CE-00C0262D30E3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LibraryAttrTypeParamClass : ksLibraryAttrTypeParam, LibraryAttrTypeParam {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -253,7 +252,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("FBCC5BA1-996C-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LibraryStyleParamClass : ksLibraryStyleParam, LibraryStyleParam {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -273,7 +272,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E79C250C-9584-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LineParamClass : ksLineParam, LineParam {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -293,7 +292,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("4D295A34-4F20-4231-8806-78E40213FA72")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LineSeg3dParamClass : ksLineSeg3dParam, LineSeg3dParam {
         /// <summary>
@@ -322,7 +321,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("7F7D6F86-97DA-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LineSegParamClass : ksLineSegParam, LineSegParam {
         /// <summary>
@@ -342,7 +341,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("5E1EB940-4CAE-43DE-B56D-8733FF6707DF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LoftSurfaceDefinitionClass : ksLoftSurfaceDefinition, LoftSurfaceDefinition {
         /// <summary>
@@ -380,7 +379,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("38386E28-C404-431E-9F30-5BE44B0F283F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LoopClass : ksLoop, Loop {
         /// <summary>
@@ -430,7 +429,7 @@ namespace Kompas6API5 {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("3EA3B143-96A5-408A-897E-27D852E6EE9B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LoopCollectionClass : ksLoopCollection, LoopCollection {
         /// <summary>
@@ -493,7 +492,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("E79C2518-9584-11D6-8732-00C0262CDD2C")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class LtVariantClass : ksLtVariant, LtVariant {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -510,7 +509,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("DC7D3EDF-80EE-4BAF-930F-F221AC7E5A7A")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class Macro3DDefinitionClass : ksMacro3DDefinition, Macro3DDefinition {
         /// <summary>
@@ -594,7 +593,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("4693323B-42A7-42CC-902E-7123DD916FB4")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class MassInertiaParamClass : ksMassInertiaParam, MassInertiaParam {
         /// <summary>
@@ -631,7 +630,7 @@ namespace Kompas6API5 {
     
     [System.Runtime.InteropServices.GuidAttribute("508A0CC6-9D74-11D6-95CE-00C0262D30E3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class MateConstraintClass : ksMateConstraint, MateConstraint {
         /// <summary>

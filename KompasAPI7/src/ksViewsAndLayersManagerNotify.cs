@@ -11,7 +11,7 @@ namespace KompasAPI7
     /// must stay as declared.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("FC04C62E-AB0F-4614-B3D9-0EA8671CEB08")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ksViewsAndLayersManagerNotify
