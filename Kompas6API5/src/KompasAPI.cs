@@ -106,24 +106,21 @@ namespace Kompas6API5
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(15)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetIPhantom();
-        /// <summary>
-        /// 0x10 is 16, continuing the decimal run 7 to 15; the last member, 0x13, is 19.
-        /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x10)]
+        [DispId(16)]
         public virtual extern bool CreatePhantom();
         /// <summary>
         /// This pair marshals the parameter object as IUnknown instead of IDispatch, so it need not
         /// support late-bound calls and callers must query it for a usable interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.IUnknown)][DispId(0x11)]
+        [return: MarshalAs(UnmanagedType.IUnknown)][DispId(17)]
         public virtual extern object GetProcessParam();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x12)]
+        [DispId(18)]
         public virtual extern bool SetProcessParam([MarshalAs(UnmanagedType.IUnknown)] object param);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x13)][return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(19)][return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object GetCallBackFeature();
     }
 
@@ -138,7 +135,7 @@ namespace Kompas6API5
     {
         /// <summary>
         /// Three getter and setter pairs share one signature shape and differ only in dispatch
-        /// number, 11 through 0x10, which is 16.
+        /// number, 11 through 16.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)][return: MarshalAs(UnmanagedType.BStr)]
@@ -156,10 +153,10 @@ namespace Kompas6API5
         [return: MarshalAs(UnmanagedType.BStr)][DispId(15)]
         public virtual extern string GetCallBackCm();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x10)]
+        [DispId(16)]
         public virtual extern bool SetCallBackCm([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x11)]
+        [DispId(17)]
         public virtual extern bool Init();
     }
 

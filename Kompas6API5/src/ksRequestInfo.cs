@@ -42,11 +42,11 @@ namespace Kompas6API5
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetCallBackCm();
 		
-		[DispId(0x10)]
+		[DispId(16)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool SetCallBackCm([MarshalAs(UnmanagedType.BStr)] string methodName, int hInst, [MarshalAs(UnmanagedType.IDispatch)] object dispatchOCX);
 		
-		[DispId(0x11)]
+		[DispId(17)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool Init();
 	}

@@ -63,20 +63,20 @@ namespace Kompas6API5
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object GetIPhantom();
 		
-		[DispId(0x10)]
+		[DispId(16)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool CreatePhantom();
 		
-		[DispId(0x11)]
+		[DispId(17)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		object GetProcessParam();
 		
-		[DispId(0x12)]
+		[DispId(18)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		bool SetProcessParam([MarshalAs(UnmanagedType.IUnknown)] object param);
 		
-		[DispId(0x13)]
+		[DispId(19)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		object GetCallBackFeature();
