@@ -18,12 +18,12 @@ namespace Kompas6API5
 	{
 		
 		/// <summary>
-		/// The parameter is named plane, yet it is the value that GetOperation reads back, and it
-		/// is marshalled as an IDispatch pointer.
+		/// The operation is the value that GetOperation reads back, and it is marshalled as an
+		/// IDispatch pointer.
 		/// </summary>
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		bool SetOperation([MarshalAs(UnmanagedType.IDispatch)][In] object plane);
+		bool SetOperation([MarshalAs(UnmanagedType.IDispatch)][In] object operation);
 		
 		[DispId(2)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
